@@ -413,7 +413,7 @@ namespace Launcher
             lblClose2.AutoSize = true;
             lblClose2.Font = new Font("Segoe UI", 15.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
             lblClose2.ForeColor = Color.FromArgb(224, 224, 224);
-            lblClose2.Location = new Point(869, 0);
+            lblClose2.Location = new Point(773, 0);
             lblClose2.Name = "lblClose2";
             lblClose2.Size = new Size(27, 30);
             lblClose2.TabIndex = 29;
@@ -653,7 +653,6 @@ namespace Launcher
             FormBorderStyle = FormBorderStyle.None;
             Icon = (Icon)resources.GetObject("$this.Icon");
             MaximizeBox = false;
-            MdiChildrenMinimizedAnchorBottom = false;
             MinimizeBox = false;
             Name = "Form1";
             StartPosition = FormStartPosition.CenterScreen;
