@@ -121,8 +121,10 @@ namespace Launcher
             bool bScreenEdgeScrollFullscreen = chkEdgeScrollingFullscreen.Checked;
             bool bScreenEdgeScrollWindowed = chkEdgeScrollingWindowed.Checked;
 
-            bool bCursorCaptureWindowedFound = false;
-            bool bCursorCaptureFullscreenFound = false;
+            bool bCursorCaptureWindowedGameFound = false;
+            bool bCursorCaptureWindowedMenuFound = false;
+            bool bCursorCaptureFullscreenGameFound = false;
+            bool bCursorCaptureFullscreenMenuFound = false;
             bool bScreenEdgeScrollFullscreenFound = false;
             bool bScreenEdgeScrollWindowedFound = false;
 
@@ -146,38 +148,43 @@ namespace Launcher
                 else if (s.Contains("CursorCaptureEnabledInFullscreenGame"))
                 {
                     Lines[index] = string.Format("CursorCaptureEnabledInFullscreenGame = {0}", bCursorCaptureFullscreen ? "yes" : "no");
-                    bCursorCaptureFullscreenFound = true;
+                    bCursorCaptureFullscreenGameFound = true;
                 }
                 else if (s.Contains("CursorCaptureEnabledInFullscreenMenu"))
                 {
-                    // One checkbox drives both the Game key and the Menu key. Finding either key
-                    // sets the shared flag, so the pair is appended below only when neither key
-                    // was present.
+                    // One checkbox drives both the Game key and the Menu key. Each key is tracked
+                    // on its own, so a missing one is appended below even when the other is there.
                     Lines[index] = string.Format("CursorCaptureEnabledInFullscreenMenu = {0}", bCursorCaptureFullscreen ? "yes" : "no");
-                    bCursorCaptureFullscreenFound = true;
+                    bCursorCaptureFullscreenMenuFound = true;
                 }
                 else if (s.Contains("CursorCaptureEnabledInWindowedGame"))
                 {
                     Lines[index] = string.Format("CursorCaptureEnabledInWindowedGame = {0}", bCursorCaptureWindowed ? "yes" : "no");
-                    bCursorCaptureWindowedFound = true;
+                    bCursorCaptureWindowedGameFound = true;
                 }
                 else if (s.Contains("CursorCaptureEnabledInWindowedMenu"))
                 {
                     Lines[index] = string.Format("CursorCaptureEnabledInWindowedMenu = {0}", bCursorCaptureWindowed ? "yes" : "no");
-                    bCursorCaptureWindowedFound = true;
+                    bCursorCaptureWindowedMenuFound = true;
                 }
                 index++;
             }
 
             // ini entry doesnt exist, so create it
-            if (!bCursorCaptureWindowedFound)
+            if (!bCursorCaptureWindowedGameFound)
             {
                 Lines.Add(string.Format("CursorCaptureEnabledInWindowedGame = {0}", bCursorCaptureWindowed ? "yes" : "no"));
+            }
+            if (!bCursorCaptureWindowedMenuFound)
+            {
                 Lines.Add(string.Format("CursorCaptureEnabledInWindowedMenu = {0}", bCursorCaptureWindowed ? "yes" : "no"));
             }
-            if (!bCursorCaptureFullscreenFound)
+            if (!bCursorCaptureFullscreenGameFound)
             {
                 Lines.Add(string.Format("CursorCaptureEnabledInFullscreenGame = {0}", bCursorCaptureFullscreen ? "yes" : "no"));
+            }
+            if (!bCursorCaptureFullscreenMenuFound)
+            {
                 Lines.Add(string.Format("CursorCaptureEnabledInFullscreenMenu = {0}", bCursorCaptureFullscreen ? "yes" : "no"));
             }
             if (!bScreenEdgeScrollFullscreenFound)

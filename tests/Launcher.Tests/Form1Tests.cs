@@ -212,8 +212,8 @@ namespace Launcher.Tests
                 "Resolution = 1024 768",
                 "ScreenEdgeScrollEnabledInFullscreenApp = no",
                 "CursorCaptureEnabledInFullscreenGame = no",
+                "ScreenEdgeScrollEnabledInWindowedApp = yes",
                 "CursorCaptureEnabledInFullscreenMenu = no",
-                "CursorCaptureEnabledInWindowedGame = yes",
                 "CursorCaptureEnabledInWindowedMenu = yes"
             });
 
@@ -224,10 +224,10 @@ namespace Launcher.Tests
                 "Resolution = 1024 768",
                 "ScreenEdgeScrollEnabledInFullscreenApp = yes",
                 "CursorCaptureEnabledInFullscreenGame = yes",
+                "ScreenEdgeScrollEnabledInWindowedApp = no",
                 "CursorCaptureEnabledInFullscreenMenu = yes",
-                "CursorCaptureEnabledInWindowedGame = no",
                 "CursorCaptureEnabledInWindowedMenu = no",
-                "ScreenEdgeScrollEnabledInWindowedApp = no"
+                "CursorCaptureEnabledInWindowedGame = no"
             }, File.ReadAllLines(OptionsIni));
             Assert.True(Find<CheckBox>(form, "cursorLockFullscreen").Checked);
             Assert.False(Find<CheckBox>(form, "chkLockCursorWindowed").Checked);
