@@ -5,19 +5,7 @@ namespace Launcher.Properties
     /// </summary>
     internal class Resources
     {
-        private static System.Resources.ResourceManager resourceMan;
-
-        internal static System.Resources.ResourceManager ResourceManager
-        {
-            get
-            {
-                if (resourceMan == null)
-                {
-                    resourceMan = new System.Resources.ResourceManager("Launcher.Properties.Resources", typeof(Resources).Assembly);
-                }
-                return resourceMan;
-            }
-        }
+        static readonly System.Resources.ResourceManager ResourceManager = new System.Resources.ResourceManager("Launcher.Properties.Resources", typeof(Resources).Assembly);
 
         internal static Bitmap background
         {
