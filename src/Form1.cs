@@ -69,6 +69,8 @@ namespace Launcher
             }
             catch (Exception e)
             {
+                // The radio buttons keep their state, and the next choice writes a new file.
+                g_LauncherSettings = new LauncherSettingsFile();
                 MessageBox.Show("Failed to load launcher settings", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -108,13 +110,13 @@ namespace Launcher
 
         /// <summary>
         /// This rewrites Options.ini in place. Matching lines are replaced and missing settings are
-        /// appended at the end. The file must already exist, or ReadAllLines throws.
+        /// appended at the end. A missing file is created with the six settings.
         /// </summary>
         void SaveINISettings()
         {
             // save mouse settings
             string OptionsINIPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "Command and Conquer Generals Zero Hour Data", "Options.ini");
-            List<string> Lines = File.ReadAllLines(OptionsINIPath).ToList();
+            List<string> Lines = File.Exists(OptionsINIPath) ? File.ReadAllLines(OptionsINIPath).ToList() : new List<string>();
 
             bool bCursorCaptureWindowed = chkLockCursorWindowed.Checked;
             bool bCursorCaptureFullscreen = cursorLockFullscreen.Checked;
@@ -279,14 +281,15 @@ namespace Launcher
                 {
                     try
                     {
-                        // Each non-blank line is split once on " = ". A line without that
-                        // separator has no second part, and a repeated key makes ToDictionary
-                        // throw. Either error, or a missing key below, falls to the catch, which
-                        // rewrites the four cursor and scrolling settings with defaults.
+                        // Each line that holds " = " is split once on it, and other lines are
+                        // skipped. When a key is repeated, its last value counts. A missing key
+                        // below falls to the catch, which rewrites the four cursor and scrolling
+                        // settings with defaults.
                         var Lines = File.ReadLines(OptionsINIPath)
-                            .Where(line => !string.IsNullOrWhiteSpace(line))
+                            .Where(line => line.Contains(" = "))
                             .Select(line => line.Split(new[] { " = " }, 2, StringSplitOptions.None))  // Split into key-value
-                            .ToDictionary(parts => parts[0], parts => parts[1]);
+                            .GroupBy(parts => parts[0])
+                            .ToDictionary(group => group.Key, group => group.Last()[1]);
 
                         // A value counts as enabled when it contains "yes" in any case. Any other
                         // text reads as off.
@@ -334,8 +337,9 @@ namespace Launcher
                 // captures an config corruption caused by error in updating settings (we need to generate new ones)
                 MessageBox.Show("Your settings have been reset due to an update. Please reconfigure them in Options.", "Notice", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 // The controls still hold whatever was loaded before the failure, or their
-                // designer defaults. Saving them here overwrites settings.json, and that is what
-                // resets the settings.
+                // designer defaults. Saving them here into a new GameSettingsFile overwrites
+                // settings.json, and that is what resets the settings.
+                g_Settings = new GameSettingsFile();
                 btnBack_Click(this, null);
             }
         }
@@ -368,9 +372,9 @@ namespace Launcher
         {
             try
             {
-                // The launcher's own arguments are passed through, rejoined with single spaces and
-                // without any quoting.
-                string ArgsToGame = String.Join(" ", Environment.GetCommandLineArgs().Skip(1));
+                // The launcher's own arguments are passed through, rejoined with single spaces. An
+                // argument that holds a space is quoted, so it stays one argument.
+                string ArgsToGame = String.Join(" ", Environment.GetCommandLineArgs().Skip(1).Select(arg => arg.Contains(" ") ? "\"" + arg + "\"" : arg));
 
                 string GameToLaunch = string.Empty;
 

@@ -39,6 +39,26 @@ namespace Launcher.Tests
             return form;
         }
 
+        /// <summary>
+        /// Starts Form1 while a timer closes each message box it shows, and returns their captions.
+        /// </summary>
+        static Form1 StartClosingMessageBoxes(List<string> captions)
+        {
+            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(open => !(open is Form1)).ToList())
+                    {
+                        captions.Add(box.Text);
+                        box.Close();
+                    }
+                };
+                timer.Start();
+                return Start();
+            }
+        }
+
         static T Find<T>(Form form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true).Single();
@@ -132,11 +152,13 @@ namespace Launcher.Tests
             File.WriteAllText(SettingsJson, "{\"camera\":{\"move_speed_ratio\":1.5},\"render\":{\"limit_framerate\":true,\"fps_limit\":144},\"social\":{\"notification_friend_goes_offline_menus\":true}}");
             File.WriteAllLines(OptionsIni, new[]
             {
+                "AudioEnabled",
                 "ScreenEdgeScrollEnabledInFullscreenApp = no",
                 "ScreenEdgeScrollEnabledInWindowedApp = YES",
                 "CursorCaptureEnabledInFullscreenGame = no",
                 "CursorCaptureEnabledInFullscreenMenu = no",
                 "CursorCaptureEnabledInWindowedGame = no",
+                "CursorCaptureEnabledInWindowedMenu = no",
                 "CursorCaptureEnabledInWindowedMenu = yes"
             });
 
@@ -157,6 +179,22 @@ namespace Launcher.Tests
 
             Find<CheckBox>(form, "chkLimitFramerate").Checked = false;
             Assert.False(Find<NumericUpDown>(form, "numFramerateLimit").Enabled);
+        }
+
+        [Fact]
+        public void UnreadableSettingsAreResetAndTheClientChoiceStillSaves()
+        {
+            File.WriteAllText(SettingsJson, "{ not json");
+            File.WriteAllText(LauncherJson, "{ not json");
+            List<string> captions = new List<string>();
+
+            using Form1 form = StartClosingMessageBoxes(captions);
+
+            Assert.Equal(new[] { "Error", "Notice" }, captions);
+            Assert.Contains("\"min_height\":310,", Compact(SettingsJson));
+            Assert.Equal(6, File.ReadAllLines(OptionsIni).Length);
+            Find<RadioButton>(form, "rb30").Checked = true;
+            Assert.Equal("{\"prefer_experiemental_client\":false}", Compact(LauncherJson));
         }
 
         [Fact]
