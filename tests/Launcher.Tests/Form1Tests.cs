@@ -40,7 +40,7 @@ namespace Launcher.Tests
         }
 
         /// <summary>
-        /// Starts Form1 while a timer closes each message box it shows, and returns their captions.
+        /// Starts Form1 while a timer closes each message box it shows and adds its caption to the list.
         /// </summary>
         static Form1 StartClosingMessageBoxes(List<string> captions)
         {
