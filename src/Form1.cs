@@ -82,7 +82,7 @@ namespace Launcher
             g_Settings.camera.max_height_only_when_lobby_host = (float)numericMaxCameraHeight.Value;
             g_Settings.camera.min_height = (float)numericMinCameraHeight.Value;
             // The control shows a percentage and the file stores a ratio. For example, 150 becomes
-            // 1.5, and line 223 turns 1.5 back into 150.
+            // 1.5, and LoadGameSettings turns 1.5 back into 150.
             g_Settings.camera.move_speed_ratio = (float)numCameraMovementSpeed.Value / 100f;
 
             g_Settings.chat.duration_seconds_until_fade_out = (int)numericChatDuration.Value;
