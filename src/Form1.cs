@@ -266,9 +266,8 @@ namespace Launcher
 
                 // load ini
                 string OptionsINIPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "Command and Conquer Generals Zero Hour Data", "Options.ini");
-                bool bOptionsINIExists = File.Exists(OptionsINIPath);
 
-                if (!bOptionsINIExists)
+                if (!File.Exists(OptionsINIPath))
                 {
                     // write a sane ini
                     WriteINIDefault(true);
